@@ -1,4 +1,4 @@
-// Start: does the host's part (BepInEx enables the plug-in, the game inits its mods), then plays one DJ frame an argument.
+// Start: the host's part (BepInEx enables the plug-in, the game inits its mods), then a DJ frame per argument.
 using System;
 using System.Reflection;
 using Unmute70;
