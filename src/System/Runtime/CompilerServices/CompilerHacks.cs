@@ -5,9 +5,9 @@ namespace System.Runtime.CompilerServices
     /// Declared locally because the targeted framework lacks these compiler attribute types.
     /// </summary>
     [AttributeUsage(AttributeTargets.Module, Inherited = false, AllowMultiple = false)]
-    sealed class RefSafetyRulesAttribute(int a) : Attribute
+    sealed class RefSafetyRulesAttribute(int version) : Attribute
     {
-        public int Version = a;
+        public int Version = version;
     }
 }
 
